@@ -6,10 +6,6 @@ using Xunit;
 
 public class GameTests {
 
-	public GameTests () {
-		PlayerPrefs.DeleteAll ();
-	}
-
 	static string[] Run (params string[] steps) {
 		var output = new StringWriter ();
 		var console = Console.Out;
@@ -27,9 +23,9 @@ public class GameTests {
 		return Run (steps).Where (line => !line.StartsWith ("Button ") && !line.StartsWith ("Label ")).ToArray ();
 	}
 
-	// The texts of the buttons that the run drew.
-	static string[] Buttons (params string[] steps) {
-		return Run (steps).Where (line => line.StartsWith ("Button ")).Select (line => line.Substring (line.IndexOf (") ") + 2)).ToArray ();
+	// The texts of the buttons that a run drew.
+	static string[] Buttons (string[] lines) {
+		return lines.Where (line => line.StartsWith ("Button ")).Select (line => line.Substring (line.IndexOf (") ") + 2)).ToArray ();
 	}
 
 	[Fact]
@@ -72,29 +68,28 @@ public class GameTests {
 
 	[Fact]
 	public void Zone1ShowsLevel2OnceLevel1IsFinished () {
-		Assert.Equal (new[] { "1" }, Buttons ("Zone1LevelSelection"));
+		Assert.Equal (new[] { "1" }, Buttons (Run ("Zone1LevelSelection")));
 		Assert.Empty (Acts ("Zone1LevelSelection", "click", "550", "150"));
-		Assert.Equal (new[] { "1", "2" }, Buttons ("Level1", "enter", "Player", "Zone1LevelSelection"));
-		Assert.Equal (new[] { "LoadLevel Level2" }, Acts ("Zone1LevelSelection", "click", "550", "150"));
+		var lines = Run ("Level1", "enter", "Player", "Zone1LevelSelection", "click", "550", "150");
+		Assert.Equal (new[] { "1", "2" }, Buttons (lines));
+		Assert.Equal ("LoadLevel Level2", lines.Last ());
 	}
 
 	[Fact]
 	public void Zone2And3ShowALevelOnlyOnceItsFlagIsSet () {
-		Assert.Empty (Buttons ("Zone2LevelSelection"));
-		Assert.Equal (new[] { "22" }, Buttons ("Level21", "enter", "Player", "Zone2LevelSelection"));
-		Assert.Empty (Buttons ("Zone3LevelSelection"));
+		Assert.Empty (Buttons (Run ("Zone2LevelSelection")));
+		Assert.Equal (new[] { "22" }, Buttons (Run ("Level21", "enter", "Player", "Zone2LevelSelection")));
+		Assert.Empty (Buttons (Run ("Zone3LevelSelection")));
 		PlayerPrefs.SetInt ("unlockedLevel41", 1);
-		Assert.Equal (new[] { "41" }, Buttons ("Zone3LevelSelection"));
+		Assert.Equal (new[] { "41" }, Buttons (Run ("Zone3LevelSelection")));
 	}
 
 	[Fact]
 	public void LevelGoalsUnlockTheNextLevelForThePlayerOnly () {
-		Assert.Empty (Acts ("Level1", "enter", "Enemy", "Level21", "enter", "Enemy"));
-		Assert.Equal (0, PlayerPrefs.GetInt ("unlockedLevel2", 0) + PlayerPrefs.GetInt ("unlockedLevel22", 0));
+		Assert.Equal (new[] { "1" }, Buttons (Run ("Level1", "enter", "Enemy", "Zone1LevelSelection")));
+		Assert.Empty (Buttons (Run ("Level21", "enter", "Enemy", "Zone2LevelSelection")));
 		Assert.Equal (new[] { "LoadLevel Zone1LevelSelection", "LoadLevel Zone2LevelSelection" },
 			Acts ("Level1", "enter", "Player", "Level21", "enter", "Player"));
-		Assert.Equal (1, PlayerPrefs.GetInt ("unlockedLevel2", 0));
-		Assert.Equal (1, PlayerPrefs.GetInt ("unlockedLevel22", 0));
 	}
 
 	[Fact]

@@ -19,6 +19,15 @@ public static class Player {
 
 	public static int Main (string[] args) {
 		Unload ();
+		try {
+			return Run (args);
+		} finally {
+			// PlayerPrefs last as long as the run.
+			PlayerPrefs.DeleteAll ();
+		}
+	}
+
+	static int Run (string[] args) {
 		for (int i = 0; i < args.Length; i++) {
 			switch (args[i]) {
 			case "click":
